@@ -14,6 +14,10 @@ namespace ControlContainerEditor_CS
         // A cached reference of the collection of grades being displayed.
         private List<Grades> cachedGrades;
 
+        // Set while the editors are filled from the assigned list, so that filling them is not
+        // taken for an edit that drops that list.
+        private bool updatingUI;
+
         #region Constructors
 
         public GradeEditorUC()
@@ -54,11 +58,11 @@ namespace ControlContainerEditor_CS
                     return this.cachedGrades;
 
                 Grades grades = new Grades();
-                // Build a one-item list from the three editors, and subscribe to it so later edits
-                // to that object also raise GradesChanged.
-                grades.Fall = (double)this.uneFall.Value;
-                grades.Winter = (double)this.uneWinter.Value;
-                grades.Spring = (double)this.uneSpring.Value;
+                // Build a one-item list from the three editors, a cleared editor giving 0, and
+                // subscribe to it so later edits to that object also raise GradesChanged.
+                grades.Fall = Convert.ToDouble(this.uneFall.Value);
+                grades.Winter = Convert.ToDouble(this.uneWinter.Value);
+                grades.Spring = Convert.ToDouble(this.uneSpring.Value);
                 grades.PropertyChanged += new PropertyChangedEventHandler(GradeEditorUC_PropertyChanged);
 
                 this.cachedGrades = new List<Grades>();
@@ -81,8 +85,10 @@ namespace ControlContainerEditor_CS
                 if (this.cachedGrades != null && this.cachedGrades.Count == 1)
                     this.cachedGrades[0].PropertyChanged += new PropertyChangedEventHandler(GradeEditorUC_PropertyChanged); 
 
-                // A null list clears all three editors.
+                // A null or empty list clears all three editors.
+                this.updatingUI = true;
                 this.UpdateUI();
+                this.updatingUI = false;
             }
         }
 
@@ -105,7 +111,7 @@ namespace ControlContainerEditor_CS
 
         private void UpdateUI()
         {
-            if (this.cachedGrades == null)
+            if (this.cachedGrades == null || this.cachedGrades.Count == 0)
             {
                 this.uneFall.Value = this.uneWinter.Value = this.uneSpring.Value = null;
                 return;
@@ -130,7 +136,8 @@ namespace ControlContainerEditor_CS
 
         private void une_ValueChanged(object sender, EventArgs e)
         {
-            this.FireGradesChanged();
+            if (!this.updatingUI)
+                this.FireGradesChanged();
         }
 
         #endregion

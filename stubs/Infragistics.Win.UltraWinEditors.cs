@@ -32,7 +32,7 @@ namespace Infragistics.Win.UltraWinEditors
     public enum NumericType { Double }
 
     /// <summary>
-    /// A number box with spin buttons whose Value is a boxed double; a cleared box reads as 0.0.
+    /// A number box with spin buttons whose Value is a boxed double, or null for a cleared box.
     /// </summary>
     public class UltraNumericEditor : NumericUpDown
     {
@@ -59,7 +59,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public new object Value
         {
-            get { return Text.Length == 0 ? 0.0 : (double)base.Value; }
+            get { return Text.Length == 0 ? null : (object)(double)base.Value; }
             set
             {
                 if (value == null)

@@ -45,6 +45,7 @@ namespace ControlContainerEditor_CS.Tests
             List<Grades> grades = OneGrades(80, 70.5, 60);
             gradeEditor.Grades = grades;
             Assert.Equal(new[] { 80, 70.5, 60 }, Editors(gradeEditor));
+            Assert.Same(grades, gradeEditor.Grades);
 
             int changes = 0;
             gradeEditor.GradesChanged += delegate { changes++; };
@@ -70,15 +71,17 @@ namespace ControlContainerEditor_CS.Tests
         }
 
         [Fact]
-        public void ANullListClearsTheEditors()
+        public void AnEmptyOrNullListClearsTheEditorsAndClearedEditorsReadAsZero()
         {
             GradeEditorUC gradeEditor = new GradeEditorUC();
-            gradeEditor.Grades = OneGrades(80, 70, 60);
-            Assert.Equal(70, gradeEditor.Grades[0].Winter);
-            gradeEditor.Grades = null;
+            foreach (List<Grades> cleared in new[] { new List<Grades>(), null })
+            {
+                gradeEditor.Grades = OneGrades(80, 70, 60);
+                gradeEditor.Grades = cleared;
+                Assert.All(new[] { "uneFall", "uneWinter", "uneSpring" }, name => Assert.Equal("", gradeEditor.Controls[name].Text));
+            }
 
-            Assert.All(new[] { "uneFall", "uneWinter", "uneSpring" }, name => Assert.Equal("", gradeEditor.Controls[name].Text));
-            Assert.Equal(new[] { 0.0, 0.0, 0.0 }, Editors(gradeEditor));
+            Assert.Equal(new[] { 0.0, 0.0, 0.0 }, new[] { gradeEditor.Grades[0].Fall, gradeEditor.Grades[0].Winter, gradeEditor.Grades[0].Spring });
         }
     }
 }
