@@ -60,7 +60,7 @@ namespace ControlContainerEditor_CS
 
                 // Seconds are kept and milliseconds are dropped. For example, a date editor set to
                 // day D at 09:00 and a time of 14:30:15.500 give day D at 14:30:15.
-                this.cachedDate = new DateTime(date.Year, date.Month, date.Day, time.Hour, time.Minute, time.Second) as DateTime?;
+                this.cachedDate = new DateTime(date.Year, date.Month, date.Day, time.Hour, time.Minute, time.Second);
                 return this.cachedDate.Value;
             }
             set
