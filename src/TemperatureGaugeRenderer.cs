@@ -25,8 +25,8 @@ namespace ControlContainerEditor_CS
             this.gauge = gauge;
             // The editor draws its cells with this control.
             this.RenderingControl = gauge;
-            LinearGauge gauge1 = (LinearGauge)gauge.Gauges[0];
-            LinearGaugeScale scale = gauge1.Scales[0];
+            LinearGauge linearGauge = (LinearGauge)gauge.Gauges[0];
+            LinearGaugeScale scale = linearGauge.Scales[0];
             marker = (LinearGaugeBarMarker)scale.Markers[0];
         }
         #endregion
