@@ -14,7 +14,7 @@ using Xunit;
 
 namespace ControlContainerEditor_CS.Tests
 {
-    // The four jobs, run through MainForm as a user runs them.
+    // Each cell editor, run through MainForm as a user runs it.
     public class MainFormTests : IDisposable
     {
         private readonly MainForm form = new MainForm();

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ControlContainerEditor_CS.Tests
 {
-    // The rules that the Date and Grades jobs rest on.
+    // The rules that the Date and Grades editors rest on.
     public class UserControlTests
     {
         [Fact]
